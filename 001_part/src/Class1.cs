@@ -1,0 +1,10 @@
+namespace MyAppLibrary
+{
+    public class TextService
+    {
+        public string GetText()
+        {
+            return "Hello World!";
+        }
+    }
+}

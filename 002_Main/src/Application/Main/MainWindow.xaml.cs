@@ -1,0 +1,16 @@
+using MyAppLibrary;
+
+namespace MyApp {
+
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : System.Windows.Window {
+        public MainWindow() {
+            InitializeComponent();
+            this.DataContext = this;
+        }
+
+        public string Text => new TextService().GetText();
+    }
+}
